@@ -19,10 +19,10 @@ namespace SA.Analytics.Google {
 		void Start () {
 			Debug.Log ("start");
 			// Holds the splash for two seconds before the menu scene.
-			StartCoroutine (Waitt5 (2f));
+			StartCoroutine (WaitThenLoadMenu (2f));
 		}
 
-		IEnumerator Waitt5(float duration) {
+		IEnumerator WaitThenLoadMenu(float duration) {
 			yield return new WaitForSeconds(duration);
 			Application.LoadLevel ("Dentist");
 		}
